@@ -1,0 +1,7 @@
+namespace SampleApp.InterviewServiceCallback.Interface
+{
+    public interface IInterviewServiceInterop
+    {
+        void ListAnnotatedClass();
+    }
+}
