@@ -2,7 +2,7 @@ namespace SampleApp.InterviewServiceCallback
 {
     public sealed class InterviewServiceInteropManager
     {
-        private static InterviewServiceInteropManager _mapper;
+        private static InterviewServiceInteropManager _instance;
         private static Interface.IInterviewServiceInterop _interop;
 
         /// <summary>
@@ -11,13 +11,13 @@ namespace SampleApp.InterviewServiceCallback
         /// </summary>
         static InterviewServiceInteropManager()
         {
-            _mapper = new InterviewServiceInteropManager();
+            _instance = new InterviewServiceInteropManager();
             _interop = Interop.InterviewServiceInterop.Instance();
         }
 
         public static InterviewServiceInteropManager Instance
         {
-            get { return _mapper; }
+            get { return _instance; }
         }
 
         public void ListAnnotatedClass()
